@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using System.Collections;
-using Ramco.VW.RT.Web;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
 using Microsoft.VisualBasic;

@@ -14,7 +14,6 @@ using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 //VW Dialog Page
-using Ramco.VW.RT.Web.Core.VWDialogPage;
 
 using Ramco.VW.RT.State;
 
@@ -24,7 +23,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using Plf.Ramco.WebCallout.Interface;
 
-using Plf.Ramco.WebCallout.Constants;
 
 
 

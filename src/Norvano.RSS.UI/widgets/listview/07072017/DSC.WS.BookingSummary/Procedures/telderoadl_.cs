@@ -3,17 +3,17 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
 using System.Xml;
-using Norvano.VW.RT.State;
+using Ramco.VW.RT.State;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Collections.Generic;
 using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 
 
