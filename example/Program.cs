@@ -48,11 +48,8 @@ namespace teldero.Example
                 ctx.SetContextValue(sControlID, sEventName);
                 Console.WriteLine("{0}: constructor hooks {1}, PerformTask {2} (target URL \"{3}\"), GetDataItem \"{4}\", GetDataItemInstances {5}, GetContextValue {6}",
                     sName, bConstructed, bPerformed, sTargetURL, sDataItem, nInstances, ctx.GetContextValue(sControlID));
-            }
 
-            foreach (string sName in screens)
-            {
-                object screen = assembly.CreateInstance("teldero." + sName);
+                // Report the error text through the screen's own FillMessageObject
                 string sMethod = sName + " : PerformTask(sControlID = \"" + sControlID + "\", sEventName = \"" + sEventName + "\")";
                 screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { sMethod, "ILBO0009", sErrMessage });
             }
