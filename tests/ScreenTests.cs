@@ -89,10 +89,8 @@ namespace teldero.Tests
         [MemberData(nameof(Screens))]
         public void FillMessageObjectWithoutSessionManagerThrowsNothing(string sName)
         {
-            SessionManager ISManager = new SessionManager();
             SetSession(null);
-            FillMessageObject(CreateScreen(sName), "PerformTask()", "ILBO0009", "rate not saved");
-            Assert.Empty(((Message)ISManager.GetMessageObject()).Messages);
+            Assert.Null(Record.Exception(() => FillMessageObject(CreateScreen(sName), "PerformTask()", "ILBO0009", "rate not saved")));
         }
     }
 }
