@@ -20,10 +20,9 @@ namespace teldero
         {
             try
             {
-                IControl myControl = null;
                
 
-                return myControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -39,7 +38,7 @@ namespace teldero
             {
 
 
-                return (string)"";
+                return "";
             }
             catch (Exception exx)
             {
@@ -91,9 +90,8 @@ namespace teldero
             {
               
 
-                    IGlobalVariable myVariable = null;
                
-                return myVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -279,12 +277,11 @@ namespace teldero
             try
             {
 
-                object objOutput = true;
 
                 
 
 
-                return objOutput;
+                return true;
             }
             catch (Exception exx)
             {
@@ -694,10 +691,9 @@ namespace teldero
 			try
 			{
 
-				IControl myControl = null;
 				
 
-				return myControl;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -712,10 +708,9 @@ namespace teldero
 			try
 			{
 
-				IControl myControl = null;
 				
 
-				return myControl;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -730,9 +725,8 @@ namespace teldero
             {
 
 
-                IControl myControl = null;
 
-                return myControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -747,9 +741,8 @@ namespace teldero
             {
 
 
-                IControl myControl = null;
 
-                return myControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -764,9 +757,8 @@ namespace teldero
             {
 
 
-                IControl myControl = null;
 
-                return myControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -781,9 +773,8 @@ namespace teldero
             {
 
 
-                IControl myControl = null;
 
-                return myControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -800,9 +791,8 @@ namespace teldero
 
 			try
 			{
-				string sVal = "";
 
-				return sVal;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -816,9 +806,8 @@ namespace teldero
 
 			try
 			{
-				string sVal = "";
 
-				return sVal;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -833,9 +822,8 @@ namespace teldero
             {
 
 
-                string sVal = "";
 
-                return sVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -850,9 +838,8 @@ namespace teldero
             {
 
 
-                string sVal = "";
 
-                return sVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -865,9 +852,8 @@ namespace teldero
         {
             try
             {
-                string sVal = "";
 
-                return sVal;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -880,9 +866,8 @@ namespace teldero
 
             try
             {
-                string sVal = "";
 
-                return sVal;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -899,9 +884,8 @@ namespace teldero
 
 			try
 			{
-				long lRowCount = 1;
 
-				return lRowCount;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -915,9 +899,8 @@ namespace teldero
 
 			try
 			{
-				long lRowCount = 1;
 
-				return lRowCount;
+				return 1;
 			}
 			catch (Exception exx)
 			{
@@ -932,8 +915,7 @@ namespace teldero
             {
 
 
-                long lRowCount = 1;
-                return lRowCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -948,8 +930,7 @@ namespace teldero
             {
 
 
-                long lRowCount = 1;
-                return lRowCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -962,9 +943,8 @@ namespace teldero
         {
             try
             {
-                long lRowCount = 1;
 
-                return lRowCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -977,9 +957,8 @@ namespace teldero
 
             try
             {
-                long lRowCount = 1;
 
-                return lRowCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1088,9 +1067,8 @@ namespace teldero
             {
 
 
-                IGlobalVariable myVariable = null;
                
-                return myVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1107,9 +1085,8 @@ namespace teldero
             {
 
 
-                IGlobalVariable myVariable = null;
                
-                return myVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1129,9 +1106,8 @@ namespace teldero
 			try
 			{
 
-				bool bNavigation = true;
 
-				return bNavigation;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1147,9 +1123,8 @@ namespace teldero
             try
             {
 
-                bool bNavigation = true;
 
-                return bNavigation;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1744,9 +1719,8 @@ namespace teldero
 			{
 
 
-				object objOutput = null;
 
-				return objOutput;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1761,9 +1735,8 @@ namespace teldero
             {
 
 
-                object objOutput = null;
 
-                return objOutput;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1780,8 +1753,7 @@ namespace teldero
                
 
 
-                object objOutput = null;
-                return objOutput;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1795,9 +1767,8 @@ namespace teldero
             {
 
 
-                object objOutput = null;
 
-                return objOutput;
+                return null;
             }
             catch (Exception exx)
             {

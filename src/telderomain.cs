@@ -16,9 +16,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -32,8 +31,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -75,8 +73,7 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable _iGlobalVar =null;
-				return _iGlobalVar;
+				return null;
 			}
 			catch(System.Exception _exx) 
 			{  
@@ -105,8 +102,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -567,9 +563,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -582,9 +577,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -597,9 +591,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -612,9 +605,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -627,9 +619,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -642,9 +633,8 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl _iControl =null;
 				
-				return _iControl ;
+				return null;
 			}
 			catch(Exception _exx) 
 			{  
@@ -657,8 +647,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -671,8 +660,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -685,8 +673,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -699,8 +686,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -713,8 +699,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -727,8 +712,7 @@ namespace teldero
 		{
 			try
 			{
-				string _sDataItem="";
-				return _sDataItem;
+				return "";
 			}
 			catch(Exception _exx) 
 			{ 
@@ -742,8 +726,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -756,8 +739,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -770,8 +752,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -784,8 +765,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -798,8 +778,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -812,8 +791,7 @@ namespace teldero
 		{
 			try
 			{
-				Int64 _nInstance = 1;
-				return _nInstance;
+				return 1;
 			}
 			catch(Exception _exx) 
 			{
@@ -907,8 +885,7 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable _iGlobalVar =null;
-				return _iGlobalVar;
+				return null;
 			}
 			catch(System.Exception _exx) 
 			{  
@@ -921,8 +898,7 @@ namespace teldero
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable _iGlobalVar =null;
-				return _iGlobalVar;
+				return null;
 			}
 			catch(System.Exception _exx) 
 			{  
