@@ -13,8 +13,6 @@ using Ramco.VW.RT.Web.Controls;
 //VW Session Manager
 using Ramco.VW.RT.Web.Core;
 
-//VW Dialog Page
-
 using Ramco.VW.RT.State;
 
 //ILBO Callout Dependencies

@@ -9,7 +9,6 @@ using System.Xml;
 using Ramco.VW.RT.State;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using System.Collections.Generic;
 using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -2898,7 +2897,7 @@ namespace teldero
                 IMessage Msg = Manager.GetMessageObject();
                 Msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
             #region UserCode_Start
