@@ -1921,8 +1921,8 @@ namespace teldero
         {
             try
             {
-                ISessionManager objSession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage objIMessage = objSession.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                Ramco.VW.RT.Web.Core.IMessage objIMessage = ISManager.GetMessageObject();
                 objIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5"); //Adding error message to the IMessage Object.
             }
             catch (Exception)

@@ -1799,8 +1799,8 @@ namespace teldero
         {
             try
             {
-                ISessionManager Mysession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msg = Mysession.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage msg = ISManager.GetMessageObject();
                 msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
